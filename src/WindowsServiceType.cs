@@ -3,7 +3,7 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Torritix.TechHub.Datatypes {
-#region Messages
+#region Enums
 
 /// <summary>
 /// type of service is a windowd service
