@@ -10,7 +10,7 @@ namespace Torritix.TechHub.Datatypes {
 /// </summary>
 public enum WindowsServiceType {
   /// <summary>
-  /// Zero is the protobuf default, so an unset or unrecognised wire value reads as Unknown; the
+  /// Zero is the protobuf default, so an unset value reads as Unknown; the
   /// OriginalName keeps the schema name distinct from the C# member name.
   /// </summary>
   [pbr::OriginalName("WindowsServiceTypeUnknown")] Unknown = 0,
